@@ -173,9 +173,66 @@ namespace SelroVan
         void UpdateTransactionEvent();
     }
 
+    public delegate void _DSolrotiaEftXEvents_PinpadDisplayStartEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_PinpadDisplayDoneEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_PrintPendingReceiptEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_EditTenderEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_CapabilitiesChangedEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_LogonDoneEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_UserInterfaceEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_SettlementDoneEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_EnterDataEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_AuthorizeEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_CardReadEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_OnlineEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_OutputReceiptEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_StatusChangedEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_GetLastReceiptEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_GetLastTransactionEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_ConfigDoneEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_MaintDoneEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_SetIdlePromptDoneEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_VoidLastTransactionEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_GetESignatureEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_OutputESignatureEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_PayAtTableEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_OnBoardPrintDoneEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_SearchTransactionEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_UploadTransactionEventEventHandler();
+    public delegate void _DSolrotiaEftXEvents_UpdateTransactionEventEventHandler();
+
     [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
     public sealed partial class _DSolrotiaEftXEvents_SinkHelper : _DSolrotiaEftXEvents
     {
+        internal int m_dwCookie;
+        internal _DSolrotiaEftXEvents_PinpadDisplayStartEventEventHandler m_PinpadDisplayStartEventDelegate;
+        internal _DSolrotiaEftXEvents_PinpadDisplayDoneEventEventHandler m_PinpadDisplayDoneEventDelegate;
+        internal _DSolrotiaEftXEvents_PrintPendingReceiptEventEventHandler m_PrintPendingReceiptEventDelegate;
+        internal _DSolrotiaEftXEvents_EditTenderEventEventHandler m_EditTenderEventDelegate;
+        internal _DSolrotiaEftXEvents_CapabilitiesChangedEventEventHandler m_CapabilitiesChangedEventDelegate;
+        internal _DSolrotiaEftXEvents_LogonDoneEventEventHandler m_LogonDoneEventDelegate;
+        internal _DSolrotiaEftXEvents_UserInterfaceEventEventHandler m_UserInterfaceEventDelegate;
+        internal _DSolrotiaEftXEvents_SettlementDoneEventEventHandler m_SettlementDoneEventDelegate;
+        internal _DSolrotiaEftXEvents_EnterDataEventEventHandler m_EnterDataEventDelegate;
+        internal _DSolrotiaEftXEvents_AuthorizeEventEventHandler m_AuthorizeEventDelegate;
+        internal _DSolrotiaEftXEvents_CardReadEventEventHandler m_CardReadEventDelegate;
+        internal _DSolrotiaEftXEvents_OnlineEventEventHandler m_OnlineEventDelegate;
+        internal _DSolrotiaEftXEvents_OutputReceiptEventEventHandler m_OutputReceiptEventDelegate;
+        internal _DSolrotiaEftXEvents_StatusChangedEventEventHandler m_StatusChangedEventDelegate;
+        internal _DSolrotiaEftXEvents_GetLastReceiptEventEventHandler m_GetLastReceiptEventDelegate;
+        internal _DSolrotiaEftXEvents_GetLastTransactionEventEventHandler m_GetLastTransactionEventDelegate;
+        internal _DSolrotiaEftXEvents_ConfigDoneEventEventHandler m_ConfigDoneEventDelegate;
+        internal _DSolrotiaEftXEvents_MaintDoneEventEventHandler m_MaintDoneEventDelegate;
+        internal _DSolrotiaEftXEvents_SetIdlePromptDoneEventEventHandler m_SetIdlePromptDoneEventDelegate;
+        internal _DSolrotiaEftXEvents_VoidLastTransactionEventEventHandler m_VoidLastTransactionEventDelegate;
+        internal _DSolrotiaEftXEvents_GetESignatureEventEventHandler m_GetESignatureEventDelegate;
+        internal _DSolrotiaEftXEvents_OutputESignatureEventEventHandler m_OutputESignatureEventDelegate;
+        internal _DSolrotiaEftXEvents_PayAtTableEventEventHandler m_PayAtTableEventDelegate;
+        internal _DSolrotiaEftXEvents_OnBoardPrintDoneEventEventHandler m_OnBoardPrintDoneEventDelegate;
+        internal _DSolrotiaEftXEvents_SearchTransactionEventEventHandler m_SearchTransactionEventDelegate;
+        internal _DSolrotiaEftXEvents_UploadTransactionEventEventHandler m_UploadTransactionEventDelegate;
+        internal _DSolrotiaEftXEvents_UpdateTransactionEventEventHandler m_UpdateTransactionEventDelegate;
+
         /// <summary>
         /// A new sink starts with cookie 0 and no handlers, so every event it receives is ignored
         /// until a delegate is assigned.

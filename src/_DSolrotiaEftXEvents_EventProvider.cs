@@ -6,8 +6,12 @@ namespace SelroVan
     /// API class
     /// Represents the connection point for connectable objects, to handle the event-subscription management and event calls.
     /// </summary>
-    internal sealed partial class _DSolrotiaEftXEvents_EventProvider : System.IDisposable
+    public sealed partial class _DSolrotiaEftXEvents_EventProvider : System.IDisposable
     {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+
         /// <summary>
         /// API function
         /// Creates the connection point
@@ -2220,6 +2224,38 @@ namespace SelroVan
             // IConnectionPointContainer. No connection point is looked up yet; the first add_ call
             // does that.
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+        }
+
+        /// <summary>
+        /// Unadvises every sink still advised and releases the connection point, as the last
+        /// remove_ call does.
+        /// </summary>
+        ~_DSolrotiaEftXEvents_EventProvider()
+        {
+            bool bInitialized = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref bInitialized);
+                if ((this.m_ConnectionPoint != null))
+                {
+                    foreach (_DSolrotiaEftXEvents_SinkHelper tmpSinkHelper in this.m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                if (bInitialized)
+                    System.Threading.Monitor.Exit(this);
+
+            }
         }
 
         /// <summary>
