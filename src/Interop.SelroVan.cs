@@ -9,7 +9,7 @@ namespace SelroVan
     /// so each DispId must match the control's type library exactly; renaming a method is harmless,
     /// but changing a DispId sends the call to a different member or fails.
     /// </summary>
-    [ComImport, TypeLibType(((short)4112)), Guid("64DFACC5-67A9-4C67-822A-333ECDE4B4C9"), InterfaceType(((short)2))]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("64DFACC5-67A9-4C67-822A-333ECDE4B4C9"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DSolrotiaEftX
     {
         /// <summary>
@@ -106,7 +106,7 @@ namespace SelroVan
     /// Outgoing event interface the control calls back through; it is also dispatch-only, so the
     /// sink is matched by DispId, not by method name or order.
     /// </summary>
-    [ComImport, TypeLibType(((short)4096)), Guid("07C85829-F18B-47B5-9C23-122939698B4C"), InterfaceType(((short)2))]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("07C85829-F18B-47B5-9C23-122939698B4C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DSolrotiaEftXEvents
     {
         /// <summary>
