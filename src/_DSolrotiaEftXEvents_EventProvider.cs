@@ -18,32 +18,30 @@ namespace SelroVan
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
             // This is the IID of the event interface whose connection point is requested.
             // Guid(byte[]) needs exactly 16 bytes and reads its first three fields little-endian,
             // so the byte order differs from the usual text form.
             System.Guid tmpIID = new System.Guid(new byte[] {
-                        ((byte)(0x29)),
-                        ((byte)(0x58)),
-                        ((byte)(0xC8)),
-                        ((byte)(0x7)),
-                        ((byte)(0x8B)),
-                        ((byte)(0xF1)),
-                        ((byte)(0xB5)),
-                        ((byte)(0x47)),
-                        ((byte)(0x9C)),
-                        ((byte)(0x23)),
-                        ((byte)(0x12)),
-                        ((byte)(0x29)),
-                        ((byte)(0x39)),
-                        ((byte)(0x69)),
-                        ((byte)(0x8B)),
-                        ((byte)(0x4C))});
+                        0x29,
+                        0x58,
+                        0xC8,
+                        0x7,
+                        0x8B,
+                        0xF1,
+                        0xB5,
+                        0x47,
+                        0x9C,
+                        0x23,
+                        0x12,
+                        0x29,
+                        0x39,
+                        0x69,
+                        0x8B,
+                        0x4C});
             // If the container has no connection point for this IID, the call fails and the COM
             // error surfaces as an exception. m_ConnectionPoint then stays null, so the next add_
             // call tries Init again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out this.m_ConnectionPoint);
             // The list and the connection point are set together here and cleared together on the
             // last unsubscribe. Both are non-null while any subscription is open.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
