@@ -55,13 +55,13 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
                 // Every add_ and remove_ method locks on this instance. The ref flag turns true
                 // only once the lock is held, so the finally block calls Exit only after a
                 // successful Enter.
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 // The connection point is looked up on the first subscription, and again after the
                 // last one was removed. Doing this inside the lock keeps two threads from both
                 // running Init.
@@ -86,7 +86,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -101,12 +101,12 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
                 // This is the same lock the add_ methods take, so a removal cannot interleave with
                 // an add or with Init.
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 // Null means no subscription is open, either because nothing was added yet or
                 // because the last one was removed. The call then does nothing. A handler that was
                 // never added also leaves everything unchanged.
@@ -154,7 +154,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -168,10 +168,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -186,7 +186,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -201,10 +201,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -233,7 +233,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -247,10 +247,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -265,7 +265,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -280,10 +280,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -312,7 +312,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -326,10 +326,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -344,7 +344,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -359,10 +359,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -391,7 +391,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -405,10 +405,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -423,7 +423,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -438,10 +438,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -471,7 +471,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -485,10 +485,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -503,7 +503,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -518,10 +518,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -550,7 +550,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -564,10 +564,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -582,7 +582,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -597,10 +597,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -630,7 +630,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -644,10 +644,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -662,7 +662,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -677,10 +677,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -710,7 +710,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -724,10 +724,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -741,7 +741,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -756,10 +756,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -788,7 +788,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -802,10 +802,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -820,7 +820,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -835,10 +835,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -867,7 +867,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -881,10 +881,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -898,7 +898,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -913,10 +913,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -945,7 +945,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -959,10 +959,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -977,7 +977,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -992,10 +992,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -1024,7 +1024,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1038,10 +1038,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -1056,7 +1056,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1071,10 +1071,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -1103,7 +1103,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1117,10 +1117,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -1134,7 +1134,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1149,10 +1149,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -1181,7 +1181,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1195,10 +1195,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -1213,7 +1213,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1228,10 +1228,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -1260,7 +1260,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1274,10 +1274,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -1292,7 +1292,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1307,10 +1307,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -1339,7 +1339,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1353,10 +1353,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -1371,7 +1371,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1386,10 +1386,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -1418,7 +1418,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1432,10 +1432,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -1450,7 +1450,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1465,10 +1465,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -1497,7 +1497,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1511,10 +1511,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -1529,7 +1529,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1544,10 +1544,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -1576,7 +1576,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1590,10 +1590,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -1608,7 +1608,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1623,10 +1623,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -1655,7 +1655,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1669,10 +1669,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -1686,7 +1686,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1701,10 +1701,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -1733,7 +1733,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1747,10 +1747,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -1765,7 +1765,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1780,10 +1780,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -1811,7 +1811,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1825,10 +1825,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -1843,7 +1843,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1858,10 +1858,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -1890,7 +1890,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1904,10 +1904,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -1922,7 +1922,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1937,10 +1937,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -1969,7 +1969,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -1983,10 +1983,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -2000,7 +2000,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -2015,10 +2015,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -2047,7 +2047,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -2061,10 +2061,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -2079,7 +2079,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -2094,10 +2094,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -2126,7 +2126,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -2140,10 +2140,10 @@ namespace SelroVan
         {
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
             int tmpCookie;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint == null))
                     this.Init();
 
@@ -2158,7 +2158,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -2173,10 +2173,10 @@ namespace SelroVan
             int cnt;
             int i;
             _DSolrotiaEftXEvents_SinkHelper tmpSinkHelper;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     cnt = this.m_aEventSinkHelpers.Count;
@@ -2205,7 +2205,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
@@ -2230,10 +2230,10 @@ namespace SelroVan
         /// </summary>
         ~_DSolrotiaEftXEvents_EventProvider()
         {
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if ((this.m_ConnectionPoint != null))
                 {
                     foreach (_DSolrotiaEftXEvents_SinkHelper tmpSinkHelper in this.m_aEventSinkHelpers)
@@ -2250,7 +2250,7 @@ namespace SelroVan
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                     System.Threading.Monitor.Exit(this);
 
             }
